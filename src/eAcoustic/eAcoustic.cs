@@ -68,10 +68,10 @@ namespace eAcoustic
 		private System.Windows.Forms.PictureBox pictureBox_High;
 		private System.Windows.Forms.PictureBox pictureBox_Low;
 		private System.Windows.Forms.PictureBox pictureBox_Medium;
-		private UniConsole.Template.AlririoRadioButton radioButton_Max;
-		private UniConsole.Template.AlririoRadioButton radioButton_Low;
-		private UniConsole.Template.AlririoRadioButton radioButton_High;
-		private UniConsole.Template.AlririoRadioButton radioButton_Medium;
+		private Template.AlririoRadioButton radioButton_Max;
+		private Template.AlririoRadioButton radioButton_Low;
+		private Template.AlririoRadioButton radioButton_High;
+		private Template.AlririoRadioButton radioButton_Medium;
 		private bool bXP_SP1=false;
 		private bool bInstallGiveIO=false;
 		[DllImport("USER32.DLL", SetLastError = true)]
