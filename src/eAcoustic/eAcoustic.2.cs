@@ -40,7 +40,15 @@ namespace eAcoustic
 			// the first copy creates and runs a form.
 			if ( instance == null ) 
 			{
-				Application.Run(new eAcoustic());			
+				eAcoustic frmMain = new eAcoustic();
+				// The warnings that the constructor queued are shown once, before the main window
+				// is used, with strOK as the button caption.
+				if (aryMessage.Count > 0)
+				{
+					aryMessage.Add(frmMain.strOK);
+					new MessageBox(aryMessage).ShowDialog();
+				}
+				Application.Run(frmMain);
 			} 
 			else 
 			{

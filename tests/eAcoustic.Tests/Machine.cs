@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -51,26 +52,34 @@ namespace eAcoustic.Tests
         }
 
         /// <summary>
-        /// Runs whenOpen on the first form of type T that is open when the message loop idles,
-        /// then closes it.
+        /// Runs start; each form that it opens is handed to whenOpen once the message loop idles,
+        /// then closed.
         /// </summary>
-        public static void WhenOpen<T>(Action<T> whenOpen) where T : Form
+        public static void OpenAndClose(Action start, Action<Form> whenOpen)
         {
-            EventHandler onIdle = null;
-            onIdle = delegate
+            List<Form> lstOpened = new List<Form>();
+            EventHandler onIdle = delegate
             {
                 foreach (Form form in Application.OpenForms)
                 {
-                    if (form is T && form.Visible)
+                    if (form.Visible && !lstOpened.Contains(form))
                     {
-                        Application.Idle -= onIdle;
-                        whenOpen((T)form);
+                        lstOpened.Add(form);
+                        whenOpen(form);
                         form.Close();
                         return;
                     }
                 }
             };
             Application.Idle += onIdle;
+            try
+            {
+                start();
+            }
+            finally
+            {
+                Application.Idle -= onIdle;
+            }
         }
     }
 }

@@ -88,10 +88,10 @@ namespace eAcoustic.Tests
         {
             Machine.Set("active=0");
             string strTexts = null;
-            Machine.WhenOpen<AboutDlg>(about => strTexts = Machine.Get<Label>(about, "label1").Text + "|"
-                + Machine.Get<Label>(about, "label2").Text + "|" + Machine.Get<Button>(about, "button_OK").Text);
             using (eAcoustic form = new eAcoustic())
-                Machine.Call(form, "labelAbout_Click", form, System.EventArgs.Empty);
+                Machine.OpenAndClose(() => Machine.Call(form, "labelAbout_Click", form, System.EventArgs.Empty),
+                    about => strTexts = Machine.Get<Label>(about, "label1").Text + "|"
+                        + Machine.Get<Label>(about, "label2").Text + "|" + Machine.Get<Button>(about, "button_OK").Text);
 
             Assert.Equal("Alririo eAcoustics Management|Version 1.0.6 (c) 2005 Alririo Inc. All rights reserved.|Exit", strTexts);
         }
