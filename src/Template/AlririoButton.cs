@@ -44,8 +44,6 @@ namespace UniConsole.Template
 
 		private void DrawState(Graphics g, Rectangle rect)
 		{
-			if (m_EntireBmp == null)
-				return;
 			int iStateWidth = m_EntireBmp.Width / m_StateNumber;
 			int iState = (int)(this.Enabled ? m_State : ControlState.Disabled);
 			g.DrawImage(m_EntireBmp, rect,
