@@ -24,9 +24,10 @@ namespace SpeedControlLib
 		private static Dictionary<string, string> LoadState()
 		{
 			Dictionary<string, string> dicSpeed = new Dictionary<string, string>();
-			if (File.Exists(StatePath()))
+			string strPath = StatePath();
+			if (File.Exists(strPath))
 			{
-				foreach (string strLine in File.ReadAllLines(StatePath()))
+				foreach (string strLine in File.ReadAllLines(strPath))
 				{
 					int iEqual = strLine.IndexOf('=');
 					if (iEqual > 0)
