@@ -330,6 +330,7 @@ namespace eAcoustic
             // the folder that contains the program.
             proc.StartInfo.FileName = ".\\Help File\\Alririo eAcoustics Management.chm";
             proc.Start();
+            proc.Dispose();
         }
 
         private void labelMenu_Click(object sender, System.EventArgs e)
@@ -418,8 +419,8 @@ namespace eAcoustic
 		public static Process RunningInstance() 
 		{
 			Process current = Process.GetCurrentProcess();
-			// Processes are matched by name only, so another program with the same executable name
-			// is also returned as a running copy.
+			// Processes are matched by name first; the check below keeps only those running from
+			// this program's own exe file.
 			Process[] processes = Process.GetProcessesByName( current.ProcessName );
 
 			//Loop through the running processes in with the same name 
@@ -429,7 +430,7 @@ namespace eAcoustic
 				if ( process.Id != current.Id ) 
 				{
 					//Make sure that the process is running from the exe file.  
-					if ( Assembly.GetExecutingAssembly().Location .Replace("/", "\\") == current.MainModule.FileName  ) {
+					if ( Assembly.GetExecutingAssembly().Location .Replace("/", "\\") == process.MainModule.FileName  ) {
 						//Return the other process instance.  
 						return process; 
 					}

@@ -113,7 +113,7 @@ namespace eAcoustic
 				
 				// Both tests are exact, case-sensitive string matches, so any other wording of the
 				// service pack leaves bXP_SP1 false.
-				if(words[2].Equals("XP") && managementObject["CSDVersion"].ToString().Equals("Service Pack 1")){ 
+				if(words[2].Equals("XP") && Convert.ToString(managementObject["CSDVersion"]).Equals("Service Pack 1")){ 
 					//For XP SP1
 					bXP_SP1=true;
 				}
