@@ -52,10 +52,13 @@ namespace UniConsole.Template
 
 		private void DrawText(Graphics g, Rectangle rect)
 		{
-			StringFormat format = new StringFormat();
-			format.Alignment = StringAlignment.Center;
-			format.LineAlignment = StringAlignment.Center;
-			g.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor), rect, format);
+			using (StringFormat format = new StringFormat())
+			using (SolidBrush brushText = new SolidBrush(this.ForeColor))
+			{
+				format.Alignment = StringAlignment.Center;
+				format.LineAlignment = StringAlignment.Center;
+				g.DrawString(this.Text, this.Font, brushText, rect, format);
+			}
 		}
 
 		protected override void OnPaint(PaintEventArgs pe)
@@ -66,7 +69,8 @@ namespace UniConsole.Template
 			Rectangle rect = this.ClientRectangle;
 
 			// The background is filled first, then the state image, then the text.
-			g.FillRectangle(new SolidBrush(this.BackColor), rect);
+			using (SolidBrush brushBack = new SolidBrush(this.BackColor))
+				g.FillRectangle(brushBack, rect);
 
 			DrawState(g, rect);
 

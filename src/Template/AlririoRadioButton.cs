@@ -77,9 +77,9 @@ namespace Template
 			g.DrawString(
 				this.Text, 
 				this.Font, 
-				new SolidBrush(Color.Black),
-				(float)rect.Left+offsetX,
-				rect.Top+y+1,
+				Brushes.Black,
+				new RectangleF((float)rect.Left+offsetX,
+				rect.Top+y+1, textWidth, s.Height),
 				StringFormat.GenericDefault);
 			
 		}
@@ -133,7 +133,8 @@ namespace Template
 			
 			// The background is filled first, then the marker, then the text, so each paints over
 			// the one before.
-			g.FillRectangle(new SolidBrush(this.BackColor), rect);
+			using(SolidBrush brushBack = new SolidBrush(this.BackColor))
+				g.FillRectangle(brushBack, rect);
 			
 			DrawRadio(g);
 
