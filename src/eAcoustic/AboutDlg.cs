@@ -10,8 +10,8 @@ namespace eAcoustic
 	/// </summary>
 	public class AboutDlg : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.Label label1;
-		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.Label label_APName;
+		private System.Windows.Forms.Label label_Version;
 		private System.Windows.Forms.PictureBox pictureBox_APName;
 		private System.Windows.Forms.PictureBox pictureBox_BorderBottom;
 		private System.Windows.Forms.PictureBox pictureBox_BorderRB;
@@ -46,8 +46,8 @@ namespace eAcoustic
       
 			// Replaces the designer placeholder texts with the name, version and button caption
 			// taken from eAcoustic.
-			label1.Text = InsteAcoustic.APName;
-			label2.Text = "Version "+InsteAcoustic.APVersion+" (c) 2005 Alririo Inc. All rights reserved.";
+			label_APName.Text = InsteAcoustic.APName;
+			label_Version.Text = "Version "+InsteAcoustic.APVersion+" (c) 2005 Alririo Inc. All rights reserved.";
 			button_OK.Text =  InsteAcoustic.strAboutOK;
 			// Repaints the whole form on resize rather than only the newly exposed part.
 			SetStyle(ControlStyles.ResizeRedraw, true);
@@ -76,8 +76,8 @@ namespace eAcoustic
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(AboutDlg));
-			this.label1 = new System.Windows.Forms.Label();
-			this.label2 = new System.Windows.Forms.Label();
+			this.label_APName = new System.Windows.Forms.Label();
+			this.label_Version = new System.Windows.Forms.Label();
 			this.pictureBox_APName = new System.Windows.Forms.PictureBox();
 			this.pictureBox_BorderBottom = new System.Windows.Forms.PictureBox();
 			this.pictureBox_BorderRB = new System.Windows.Forms.PictureBox();
@@ -92,31 +92,31 @@ namespace eAcoustic
 			this.panel_logo = new System.Windows.Forms.Panel();
 			this.SuspendLayout();
 			// 
-			// label1
+			// label_APName
 			// 
-			this.label1.BackColor = System.Drawing.Color.Transparent;
-			this.label1.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((System.Byte)(0)));
-			this.label1.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(5)), ((System.Byte)(40)), ((System.Byte)(34)));
-			this.label1.Location = new System.Drawing.Point(6, 122);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(434, 23);
-			this.label1.TabIndex = 47;
-			this.label1.Text = "Alririo DASM (1.0)";
-			this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.label1.Click += new System.EventHandler(this.label1_Click);
+			this.label_APName.BackColor = System.Drawing.Color.Transparent;
+			this.label_APName.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((System.Byte)(0)));
+			this.label_APName.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(5)), ((System.Byte)(40)), ((System.Byte)(34)));
+			this.label_APName.Location = new System.Drawing.Point(6, 122);
+			this.label_APName.Name = "label_APName";
+			this.label_APName.Size = new System.Drawing.Size(434, 23);
+			this.label_APName.TabIndex = 47;
+			this.label_APName.Text = "Alririo DASM (1.0)";
+			this.label_APName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label_APName.Click += new System.EventHandler(this.label_APName_Click);
 			// 
-			// label2
+			// label_Version
 			// 
-			this.label2.BackColor = System.Drawing.Color.Transparent;
-			this.label2.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((System.Byte)(0)));
-			this.label2.ForeColor = System.Drawing.Color.Black;
-			this.label2.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.label2.Location = new System.Drawing.Point(6, 166);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(434, 23);
-			this.label2.TabIndex = 48;
-			this.label2.Text = "(c) 2004 - 2005 Alririo Inc.";
-			this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label_Version.BackColor = System.Drawing.Color.Transparent;
+			this.label_Version.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((System.Byte)(0)));
+			this.label_Version.ForeColor = System.Drawing.Color.Black;
+			this.label_Version.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label_Version.Location = new System.Drawing.Point(6, 166);
+			this.label_Version.Name = "label_Version";
+			this.label_Version.Size = new System.Drawing.Size(434, 23);
+			this.label_Version.TabIndex = 48;
+			this.label_Version.Text = "(c) 2004 - 2005 Alririo Inc.";
+			this.label_Version.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// pictureBox_APName
 			// 
@@ -245,9 +245,9 @@ namespace eAcoustic
 			this.button_OK.TabIndex = 65;
 			this.button_OK.TabStop = false;
 			this.button_OK.Text = "CLOSE";
-			this.button_OK.Click += new System.EventHandler(this.button1_Click_1);
-			this.button_OK.MouseEnter += new System.EventHandler(this.button1_MouseEnter_1);
-			this.button_OK.MouseLeave += new System.EventHandler(this.button1_MouseLeave_1);
+			this.button_OK.Click += new System.EventHandler(this.button_OK_Click_1);
+			this.button_OK.MouseEnter += new System.EventHandler(this.button_OK_MouseEnter_1);
+			this.button_OK.MouseLeave += new System.EventHandler(this.button_OK_MouseLeave_1);
 			// 
 			// panel_logo
 			// 
@@ -274,8 +274,8 @@ namespace eAcoustic
 			this.Controls.Add(this.pictureBox_BorderRT);
 			this.Controls.Add(this.pictureBox_BorderTop);
 			this.Controls.Add(this.pictureBox_BorderLT);
-			this.Controls.Add(this.label2);
-			this.Controls.Add(this.label1);
+			this.Controls.Add(this.label_Version);
+			this.Controls.Add(this.label_APName);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
 			this.Name = "AboutDlg";
 			this.Text = "AboutDlg";
@@ -284,7 +284,7 @@ namespace eAcoustic
 		}
 		#endregion
 
-		private void button1_Click(object sender, System.EventArgs e)
+		private void button_OK_Click(object sender, System.EventArgs e)
 		{
 			Close();
 		}
@@ -372,12 +372,12 @@ namespace eAcoustic
     }
     #endregion
 
-		private void button1_MouseEnter(object sender, System.EventArgs e)
+		private void button_OK_MouseEnter(object sender, System.EventArgs e)
 		{
 			button_OK.Cursor = Cursors.Hand;
 		}
 		
-		private void button1_MouseLeave(object sender, System.EventArgs e)
+		private void button_OK_MouseLeave(object sender, System.EventArgs e)
 		{
 			button_OK.Cursor = Cursors.Default;
 		}
@@ -400,7 +400,7 @@ namespace eAcoustic
 			Close();
 		}
 
-		private void button1_Click_1(object sender, System.EventArgs e)
+		private void button_OK_Click_1(object sender, System.EventArgs e)
 		{
 			Close();
 		}
@@ -473,16 +473,16 @@ namespace eAcoustic
 			AboutFrameMouseUp(e);
 		}
 
-		private void label1_Click(object sender, System.EventArgs e)
+		private void label_APName_Click(object sender, System.EventArgs e)
 		{
 			
 		}
 
-    private void button1_MouseEnter_1(object sender, EventArgs e) {
+    private void button_OK_MouseEnter_1(object sender, EventArgs e) {
       button_OK.Cursor = Cursors.Hand;
     }
 
-    private void button1_MouseLeave_1(object sender, EventArgs e) {
+    private void button_OK_MouseLeave_1(object sender, EventArgs e) {
       button_OK.Cursor = Cursors.Default;
     }
 

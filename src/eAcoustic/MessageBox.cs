@@ -14,7 +14,7 @@ namespace eAcoustic
 	{
 		#region Attribute
 		AlririoButton buttonClose;
-		AlririoButton button1;
+		AlririoButton button_OK;
 		private System.Windows.Forms.Label label_Message1;
 		private System.Windows.Forms.Label label_Message2;
 		private System.Windows.Forms.Label label_Header;
@@ -53,7 +53,7 @@ namespace eAcoustic
 				label_Message1.Text = (string)aryMessage[0];
 			}
 			label_Message3.Text = (string)aryMessage[count-2];
-			button1.Text = (string)aryMessage[count-1];
+			button_OK.Text = (string)aryMessage[count-1];
 
 			this.SetStyle(ControlStyles.DoubleBuffer, true);
 			// The header strip overlaps the close button, so this keeps the button on top and
@@ -96,7 +96,7 @@ namespace eAcoustic
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(MessageBox));
 			this.label_Message1 = new System.Windows.Forms.Label();
 			this.buttonClose = new UniConsole.Template.AlririoButton();
-			this.button1 = new UniConsole.Template.AlririoButton();
+			this.button_OK = new UniConsole.Template.AlririoButton();
 			this.label_Message2 = new System.Windows.Forms.Label();
 			this.label_Header = new System.Windows.Forms.Label();
 			this.label_HeaderBorder = new System.Windows.Forms.Label();
@@ -125,19 +125,19 @@ namespace eAcoustic
 			this.buttonClose.TabIndex = 41;
 			this.buttonClose.Click += new System.EventHandler(this.buttonClose_Click);
 			// 
-			// button1
+			// button_OK
 			// 
-			this.button1.BackColor = System.Drawing.Color.White;
-			this.button1.EntireBmp = ((System.Drawing.Bitmap)(resources.GetObject("button1.EntireBmp")));
-			this.button1.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((System.Byte)(0)));
-			this.button1.Location = new System.Drawing.Point(288, 173);
-			this.button1.Name = "button1";
-			this.button1.Size = new System.Drawing.Size(104, 23);
-			this.button1.StateNumber = 4;
-			this.button1.TabIndex = 42;
-			this.button1.TabStop = false;
-			this.button1.Text = "OK";
-			this.button1.Click += new System.EventHandler(this.button1_Click);
+			this.button_OK.BackColor = System.Drawing.Color.White;
+			this.button_OK.EntireBmp = ((System.Drawing.Bitmap)(resources.GetObject("button_OK.EntireBmp")));
+			this.button_OK.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((System.Byte)(0)));
+			this.button_OK.Location = new System.Drawing.Point(288, 173);
+			this.button_OK.Name = "button_OK";
+			this.button_OK.Size = new System.Drawing.Size(104, 23);
+			this.button_OK.StateNumber = 4;
+			this.button_OK.TabIndex = 42;
+			this.button_OK.TabStop = false;
+			this.button_OK.Text = "OK";
+			this.button_OK.Click += new System.EventHandler(this.button_OK_Click);
 			// 
 			// label_Message2
 			// 
@@ -199,7 +199,7 @@ namespace eAcoustic
 			this.Controls.Add(this.label_HeaderBorder);
 			this.Controls.Add(this.label_Header);
 			this.Controls.Add(this.label_Message2);
-			this.Controls.Add(this.button1);
+			this.Controls.Add(this.button_OK);
 			this.Controls.Add(this.buttonClose);
 			this.Controls.Add(this.label_Message1);
 			this.Cursor = System.Windows.Forms.Cursors.Default;
@@ -217,7 +217,7 @@ namespace eAcoustic
 		{
 			this.Close();
 		}
-		private void button1_Click(object sender, System.EventArgs e)
+		private void button_OK_Click(object sender, System.EventArgs e)
 		{
 			this.Close();
 		}

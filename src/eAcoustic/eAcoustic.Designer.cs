@@ -1113,7 +1113,7 @@ namespace eAcoustic {
             this.button_OK.Text = ((string)(resources.GetString("button_OK.Text")));
             this.button_OK.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("button_OK.TextAlign")));
             this.button_OK.Visible = ((bool)(resources.GetObject("button_OK.Visible")));
-            this.button_OK.Click += new System.EventHandler(this.button1_Click);
+            this.button_OK.Click += new System.EventHandler(this.button_OK_Click);
             this.button_OK.MouseEnter += new System.EventHandler(this.button_OK_MouseEnter);
             this.button_OK.MouseLeave += new System.EventHandler(this.button_OK_MouseLeave);
             // 

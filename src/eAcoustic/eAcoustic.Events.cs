@@ -533,7 +533,7 @@ namespace eAcoustic
         #endregion
 
         #region - UI for Push button
-        private void button1_Click(object sender, System.EventArgs e)
+        private void button_OK_Click(object sender, System.EventArgs e)
         {
             Close();
         }

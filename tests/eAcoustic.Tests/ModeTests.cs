@@ -90,8 +90,8 @@ namespace eAcoustic.Tests
             string strTexts = null;
             using (eAcoustic form = new eAcoustic())
                 Machine.OpenAndClose(() => Machine.Call(form, "labelAbout_Click", form, System.EventArgs.Empty),
-                    about => strTexts = Machine.Get<Label>(about, "label1").Text + "|"
-                        + Machine.Get<Label>(about, "label2").Text + "|" + Machine.Get<Button>(about, "button_OK").Text);
+                    about => strTexts = Machine.Get<Label>(about, "label_APName").Text + "|"
+                        + Machine.Get<Label>(about, "label_Version").Text + "|" + Machine.Get<Button>(about, "button_OK").Text);
 
             Assert.Equal("Alririo eAcoustics Management|Version 1.0.6 (c) 2005 Alririo Inc. All rights reserved.|Exit", strTexts);
         }

@@ -28,7 +28,7 @@ namespace eAcoustic.Tests
             Machine.OpenAndClose(() => Machine.Call(typeof(eAcoustic), "Main"), form => lstOpened.Add(
                 form is MessageBox
                     ? Machine.Get<Label>(form, "label_Message1").Text + "|" + Machine.Get<Label>(form, "label_Message2").Text
-                        + "|" + Machine.Get<Label>(form, "label_Message3").Text + "|" + Machine.Get<Button>(form, "button1").Text
+                        + "|" + Machine.Get<Label>(form, "label_Message3").Text + "|" + Machine.Get<Button>(form, "button_OK").Text
                     : form.GetType().Name));
             return lstOpened;
         }
