@@ -118,7 +118,7 @@ namespace eAcoustic
 					bXP_SP1=true;
 				}
 
-				string OSSKU= managementObject["OSLanguage"].ToString();
+				string strOSLanguage= managementObject["OSLanguage"].ToString();
 			}
 			// The result is kept so that the driver warning can be queued at the end of the
 			// constructor.
