@@ -72,13 +72,13 @@ namespace Template
 			s = g.MeasureString(this.Text, this.Font, textWidth, StringFormat.GenericDefault);
 
 			// This centres the measured text block vertically; the draw call below adds 1 px more.
-			float y = ((float)rect.Height - s.Height)/2;
+			float y = (rect.Height - s.Height)/2;
 
 			g.DrawString(
 				this.Text, 
 				this.Font, 
 				Brushes.Black,
-				new RectangleF((float)rect.Left+offsetX,
+				new RectangleF(rect.Left+offsetX,
 				rect.Top+y+1, textWidth, s.Height),
 				StringFormat.GenericDefault);
 			
@@ -93,13 +93,13 @@ namespace Template
 					case ControlState.Normal: 
 						// Checked images are strip indices 4, 5 and 6 for Normal, Hover and
 						// Pressed. Unchecked images use 0, 1 and 2 in the same order.
-						image = (Image)imageListRadio.Images[4];
+						image = imageListRadio.Images[4];
 						break;
 					case ControlState.Hover: 
-						image = (Image)imageListRadio.Images[5];
+						image = imageListRadio.Images[5];
 						break;
 					case ControlState.Pressed: 
-						image = (Image)imageListRadio.Images[6];
+						image = imageListRadio.Images[6];
 						break;
 				}
 			}else
@@ -107,13 +107,13 @@ namespace Template
 				switch(m_State)
 				{
 					case ControlState.Normal: 
-						image = (Image)imageListRadio.Images[0];
+						image = imageListRadio.Images[0];
 						break;
 					case ControlState.Hover: 
-						image = (Image)imageListRadio.Images[1];
+						image = imageListRadio.Images[1];
 						break;
 					case ControlState.Pressed: 
-						image = (Image)imageListRadio.Images[2];
+						image = imageListRadio.Images[2];
 						break;
 				}
 			}

@@ -58,7 +58,7 @@ namespace eAcoustic
 				hwnd = ( uint ) instance.MainWindowHandle.ToInt32();
 				// 1 is the Win32 SW_SHOWNORMAL command, which restores the window if it is
 				// minimized before it is brought to the front.
-				ShowWindow( hwnd , ( int ) 1 );
+				ShowWindow( hwnd , 1 );
 				SetForegroundWindow( hwnd );
 			}
 			
@@ -186,7 +186,7 @@ namespace eAcoustic
             new SpeedControlLib.ODDSpeedControllerClass();
             // A global speed of 16 is the value that radioButton_Low_Click writes, so the Low mode
             // is taken from the drive speed and not from the scheme number.
-            objSpeedControl.GetGlobalSpeed((byte)0, out iCurrentSType);
+            objSpeedControl.GetGlobalSpeed(0, out iCurrentSType);
 
             if (iCurrentSType == 16)
             {
