@@ -64,12 +64,10 @@ namespace Template
 
 		private void DrawText(Graphics g, Rectangle rect)
 		{
-			SizeF s = new SizeF();
-			
 			// The wrap width excludes the marker area, so measured height matches the text as
 			// drawn.
 			int textWidth = rect.Width - offsetX;
-			s = g.MeasureString(this.Text, this.Font, textWidth, StringFormat.GenericDefault);
+			SizeF s = g.MeasureString(this.Text, this.Font, textWidth, StringFormat.GenericDefault);
 
 			// This centres the measured text block vertically; the draw call below adds 1 px more.
 			float y = (rect.Height - s.Height)/2;

@@ -367,10 +367,7 @@ namespace eAcoustic
 
             // Split always returns at least one element, so arySplitString[0] exists even when
             // there is no hyphen; for example, "de-DE" gives the key "de".
-            string[] arySplitString = new string[1];
-            String sep = "-";
-            char[] chSep = sep.ToCharArray();
-            arySplitString = OrigLanguage.Split(chSep);
+            string[] arySplitString = OrigLanguage.Split('-');
 
             // A culture whose prefix is not in the table falls back to English.
             object objLanguageIndex = hashLanguage[arySplitString[0]];
